@@ -1,8 +1,8 @@
 namespace SumChecker.Core.Buffer
 {
 	/// <summary>
-	/// Holds the opened file, the sums that Generate computes and the results of Compare,
-	/// shared by the window, the hash threads and Save.
+	/// Holds the opened or hashed file, the sums that Generate computes and the results of
+	/// Compare, shared by the window, the hash threads and Save.
 	/// </summary>
 	public static class Buffer
 	{

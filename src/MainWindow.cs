@@ -47,7 +47,7 @@ namespace SumChecker.Core.GUI
 		}
 		void saveToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            FolderBrowserDialog fd = new FolderBrowserDialog();
+            using (FolderBrowserDialog fd = new FolderBrowserDialog())
 
             // Comparing the text "OK" is the same as testing for DialogResult.OK.
             if (fd.ShowDialog(this).ToString().Equals("OK"))
@@ -73,8 +73,8 @@ namespace SumChecker.Core.GUI
         }
 		void aboutToolStripMenuItem_Click(object sender, EventArgs e)
 		{
-			AboutBox ab = new AboutBox();
-			ab.ShowDialog(this);
+			using (AboutBox ab = new AboutBox())
+				ab.ShowDialog(this);
 		}
 		void tabControl_SelectedIndexChanged(object sender, EventArgs e)
 		{
@@ -89,7 +89,7 @@ namespace SumChecker.Core.GUI
 		}
 		void sStartButton_Click(object sender, EventArgs e)
 		{
-			// Unlike Compare, this uses the text box, so a typed path is hashed.
+			// Like Compare, this uses the text box, so a typed path is hashed.
 			string path = this.gInputTextBox.Text;
 			
 			// initialize thread for multithreading
@@ -108,6 +108,10 @@ namespace SumChecker.Core.GUI
 				this.sha1TextBox.Clear();
 				this.sha256TextBox.Clear();
 				this.sha512TextBox.Clear();
+				// and the sums of the previous run, so that an unchecked algorithm neither shows
+				// nor saves one, and Save names its files after this path
+				Buffer.Buffer.Clear();
+				Buffer.Buffer.NAME = path;
 			
 				// disable all interactions
 				this.Enabled = false;
@@ -196,9 +200,9 @@ namespace SumChecker.Core.GUI
                 case 32:
                     isMD5 = true;
 
-                    // The file is taken from Buffer.PATH, which only the open dialog sets, so a
-                    // path typed into cInputTextBox is not used here.
-                    parameteres[0] = new string(Buffer.Buffer.PATH.ToCharArray());
+                    // The file is taken from cInputTextBox, so a typed path is used as well as
+                    // an opened one.
+                    parameteres[0] = new string(cInputTextBox.Text.ToCharArray());
                     parameteres[1] = new string(hashTextBox.Text.ToCharArray());
                     
                     md5t.Start(parameteres);
@@ -206,7 +210,7 @@ namespace SumChecker.Core.GUI
                 case 40:
                     isSHA1 = true;
 
-                    parameteres[0] = new string(Buffer.Buffer.PATH.ToCharArray());
+                    parameteres[0] = new string(cInputTextBox.Text.ToCharArray());
                     parameteres[1] = new string(hashTextBox.Text.ToCharArray());
                     
                     sha1t.Start(parameteres);
@@ -214,7 +218,7 @@ namespace SumChecker.Core.GUI
                 case 64:
                     isSHA256 = true;
 
-                    parameteres[0] = new string(Buffer.Buffer.PATH.ToCharArray());
+                    parameteres[0] = new string(cInputTextBox.Text.ToCharArray());
                     parameteres[1] = new string(hashTextBox.Text.ToCharArray());
                     
                     sha256t.Start(parameteres);
@@ -222,7 +226,7 @@ namespace SumChecker.Core.GUI
                 case 128:
                     isSHA512 = true;
 
-                    parameteres[0] = new string(Buffer.Buffer.PATH.ToCharArray());
+                    parameteres[0] = new string(cInputTextBox.Text.ToCharArray());
                     parameteres[1] = new string(hashTextBox.Text.ToCharArray());
                     
                     sha512t.Start(parameteres);

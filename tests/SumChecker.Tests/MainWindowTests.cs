@@ -48,23 +48,18 @@ namespace SumChecker.Tests
 			typeof(MainWindow).GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(window, new object[] { this, EventArgs.Empty });
 		}
 
-		// What the open dialog hands on (the dialog itself is tried by hand).
-		void Open(int tab)
-		{
-			Get<TabControl>("TabControl").SelectedIndex = tab;
-			Buffer.NAME = Buffer.PATH = file;
-		}
-
 		void Generate(string path, params string[] boxes)
 		{
 			Get<TextBox>("gInputTextBox").Text = path;
-			foreach (string box in boxes)
-				Get<CheckBox>(box).Checked = true;
+			foreach (string box in new[] { "md5CheckBox", "sha1CheckBox", "sha256CheckBox", "sha512CheckBox" })
+				Get<CheckBox>(box).Checked = boxes.Contains(box);
 			Call("sStartButton_Click");
 		}
 
-		TextBox Compare(string checksum)
+		// The path is typed, as the open dialog would put it into the box (the dialog is tried by hand).
+		TextBox Compare(string path, string checksum)
 		{
+			Get<TextBox>("cInputTextBox").Text = path;
 			Get<TextBox>("hashTextBox").Text = checksum;
 			Call("cStartButton_Click");
 			return Get<TextBox>("resultTextBox");
@@ -140,8 +135,7 @@ namespace SumChecker.Tests
 		[Fact]
 		public void CompareShowsOkForTheMatchingSum()
 		{
-			Open(1);
-			TextBox result = Compare(SHA256);
+			TextBox result = Compare(file, SHA256);
 			Assert.Equal("OK", result.Text);
 			Assert.Equal(Color.Green, result.BackColor);
 		}
@@ -149,28 +143,32 @@ namespace SumChecker.Tests
 		[Fact]
 		public void CompareFailsOnAWrongChecksumAndIgnoresLetterCase()
 		{
-			Open(1);
-			TextBox result = Compare(MD5.Replace('9', '8'));
+			TextBox result = Compare(file, MD5.Replace('9', '8'));
 			Assert.Equal("FAILED", result.Text);
 			Assert.Equal(Color.Red, result.BackColor);
-			Assert.Equal("OK", Compare(SHA512.ToUpperInvariant()).Text);
+			Assert.Equal("OK", Compare(file, SHA512.ToUpperInvariant()).Text);
 		}
 
 		[Fact]
 		public void UnreadableFileLeavesNoSumAndTheProgramRunning()
 		{
+			string missing = Path.Combine(folder, "missing.txt");
 			Generate(file, "md5CheckBox");
-			Generate(Path.Combine(folder, "missing.txt"), "md5CheckBox");
+			Generate(missing, "md5CheckBox");
 			Assert.Equal("", Get<TextBox>("md5TextBox").Text);
 			Assert.True(window.Enabled);
-			Assert.Equal("FAILED", Compare(MD5).Text);
+			Assert.Equal("FAILED", Compare(missing, MD5).Text);
 		}
 
 		[Fact]
 		public void SaveWritesOneFileForEachComputedSum()
 		{
-			Open(0);
+			// A second run on a typed path with fewer boxes ticked leaves no sum of the first.
+			string other = Path.Combine(folder, "other.txt");
+			File.WriteAllText(other, "other");
+			Generate(other, "md5CheckBox", "sha1CheckBox", "sha256CheckBox", "sha512CheckBox");
 			Generate(file, "md5CheckBox", "sha256CheckBox");
+			Assert.Equal("", Get<TextBox>("sha1TextBox").Text);
 			string saved = Path.Combine(folder, "saved");
 			Directory.CreateDirectory(saved);
 			// The calls Save makes with the folder the folder dialog hands on.
