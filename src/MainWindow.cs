@@ -179,7 +179,7 @@ namespace SumChecker.Core.GUI
 		void cStartButton_Click(object sender, EventArgs e)
 		{
 			// Slot 0 holds the file path and slot 1 the expected checksum.
-			string[] parameteres = new string[2];
+			string[] parameters = new string[2];
 			// initialize thread for multithreading
 			MD5Thread md5t = new MD5Thread();
 			SHA1Thread sha1t = new SHA1Thread();
@@ -201,34 +201,34 @@ namespace SumChecker.Core.GUI
 
                     // The file is taken from cInputTextBox, so a typed path is used as well as
                     // an opened one.
-                    parameteres[0] = new string(cInputTextBox.Text.ToCharArray());
-                    parameteres[1] = new string(hashTextBox.Text.ToCharArray());
+                    parameters[0] = new string(cInputTextBox.Text.ToCharArray());
+                    parameters[1] = new string(hashTextBox.Text.ToCharArray());
                     
-                    md5t.Start(parameteres);
+                    md5t.Start(parameters);
                     break;
                 case 40:
                     isSHA1 = true;
 
-                    parameteres[0] = new string(cInputTextBox.Text.ToCharArray());
-                    parameteres[1] = new string(hashTextBox.Text.ToCharArray());
+                    parameters[0] = new string(cInputTextBox.Text.ToCharArray());
+                    parameters[1] = new string(hashTextBox.Text.ToCharArray());
                     
-                    sha1t.Start(parameteres);
+                    sha1t.Start(parameters);
                     break;
                 case 64:
                     isSHA256 = true;
 
-                    parameteres[0] = new string(cInputTextBox.Text.ToCharArray());
-                    parameteres[1] = new string(hashTextBox.Text.ToCharArray());
+                    parameters[0] = new string(cInputTextBox.Text.ToCharArray());
+                    parameters[1] = new string(hashTextBox.Text.ToCharArray());
                     
-                    sha256t.Start(parameteres);
+                    sha256t.Start(parameters);
                     break;
                 case 128:
                     isSHA512 = true;
 
-                    parameteres[0] = new string(cInputTextBox.Text.ToCharArray());
-                    parameteres[1] = new string(hashTextBox.Text.ToCharArray());
+                    parameters[0] = new string(cInputTextBox.Text.ToCharArray());
+                    parameters[1] = new string(hashTextBox.Text.ToCharArray());
                     
-                    sha512t.Start(parameteres);
+                    sha512t.Start(parameters);
                     break;
                 default:
                     MessageBox.Show("Incorrect checksum. Please check your input.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
