@@ -201,32 +201,32 @@ namespace SumChecker.Core.GUI
 
                     // The file is taken from cInputTextBox, so a typed path is used as well as
                     // an opened one.
-                    parameters[0] = new string(cInputTextBox.Text.ToCharArray());
-                    parameters[1] = new string(hashTextBox.Text.ToCharArray());
+                    parameters[0] = cInputTextBox.Text;
+                    parameters[1] = hashTextBox.Text;
                     
                     md5t.Start(parameters);
                     break;
                 case 40:
                     isSHA1 = true;
 
-                    parameters[0] = new string(cInputTextBox.Text.ToCharArray());
-                    parameters[1] = new string(hashTextBox.Text.ToCharArray());
+                    parameters[0] = cInputTextBox.Text;
+                    parameters[1] = hashTextBox.Text;
                     
                     sha1t.Start(parameters);
                     break;
                 case 64:
                     isSHA256 = true;
 
-                    parameters[0] = new string(cInputTextBox.Text.ToCharArray());
-                    parameters[1] = new string(hashTextBox.Text.ToCharArray());
+                    parameters[0] = cInputTextBox.Text;
+                    parameters[1] = hashTextBox.Text;
                     
                     sha256t.Start(parameters);
                     break;
                 case 128:
                     isSHA512 = true;
 
-                    parameters[0] = new string(cInputTextBox.Text.ToCharArray());
-                    parameters[1] = new string(hashTextBox.Text.ToCharArray());
+                    parameters[0] = cInputTextBox.Text;
+                    parameters[1] = hashTextBox.Text;
                     
                     sha512t.Start(parameters);
                     break;
