@@ -47,9 +47,8 @@ namespace SumChecker.Core.GUI
 		}
 		void saveToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            // Comparing the text "OK" is the same as testing for DialogResult.OK.
             using (FolderBrowserDialog fd = new FolderBrowserDialog())
-            if (fd.ShowDialog(this).ToString().Equals("OK"))
+            if (fd.ShowDialog(this) == DialogResult.OK)
             {
                 // Each sum is written only when it is not empty, so an algorithm that was not
                 // computed produces no file.
