@@ -67,7 +67,7 @@ namespace SumChecker.Core.GUI
         }
 		void exitToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            System.Windows.Forms.Application.Exit();
+            Application.Exit();
         }
 		void aboutToolStripMenuItem_Click(object sender, EventArgs e)
 		{
