@@ -201,7 +201,7 @@ namespace SumChecker.Core.GUI
             this.gStartButton.TabIndex = 15;
             this.gStartButton.Text = "Start";
             this.gStartButton.UseVisualStyleBackColor = true;
-            this.gStartButton.Click += new System.EventHandler(this.sStartButton_Click);
+            this.gStartButton.Click += new System.EventHandler(this.gStartButton_Click);
             // 
             // sha512TextBox
             // 

@@ -85,7 +85,7 @@ namespace SumChecker.Core.GUI
 			else
 				this.saveToolStripMenuItem.Enabled = false;
 		}
-		void sStartButton_Click(object sender, EventArgs e)
+		void gStartButton_Click(object sender, EventArgs e)
 		{
 			// Like Compare, this uses the text box, so a typed path is hashed.
 			string path = this.gInputTextBox.Text;

@@ -53,7 +53,7 @@ namespace SumChecker.Tests
 			Get<TextBox>("gInputTextBox").Text = path;
 			foreach (string box in new[] { "md5CheckBox", "sha1CheckBox", "sha256CheckBox", "sha512CheckBox" })
 				Get<CheckBox>(box).Checked = boxes.Contains(box);
-			Call("sStartButton_Click");
+			Call("gStartButton_Click");
 		}
 
 		// The path is typed, as the open dialog would put it into the box (the dialog is tried by hand).
