@@ -56,7 +56,7 @@ namespace SumChecker.Core.GUI
             this.md5CheckBox = new System.Windows.Forms.CheckBox();
             this.gLoadButton = new System.Windows.Forms.Button();
             this.gInputTextBox = new System.Windows.Forms.TextBox();
-            this.gInputLabels = new System.Windows.Forms.Label();
+            this.gInputLabel = new System.Windows.Forms.Label();
             this.compareTabPage = new System.Windows.Forms.TabPage();
             this.resultTextBox = new System.Windows.Forms.TextBox();
             this.hashTextBox = new System.Windows.Forms.TextBox();
@@ -184,7 +184,7 @@ namespace SumChecker.Core.GUI
             this.generateFileTabPage.Controls.Add(this.md5CheckBox);
             this.generateFileTabPage.Controls.Add(this.gLoadButton);
             this.generateFileTabPage.Controls.Add(this.gInputTextBox);
-            this.generateFileTabPage.Controls.Add(this.gInputLabels);
+            this.generateFileTabPage.Controls.Add(this.gInputLabel);
             this.generateFileTabPage.Location = new System.Drawing.Point(4, 22);
             this.generateFileTabPage.Name = "generateFileTabPage";
             this.generateFileTabPage.Padding = new System.Windows.Forms.Padding(3);
@@ -343,14 +343,14 @@ namespace SumChecker.Core.GUI
             this.gInputTextBox.LostFocus += new System.EventHandler(this.gInputTextBox_LostFocus);
             this.gInputTextBox.DoubleClick += new System.EventHandler(this.gInputTextBox_GotFocus);
             // 
-            // gInputLabels
+            // gInputLabel
             // 
-            this.gInputLabels.AutoSize = true;
-            this.gInputLabels.Location = new System.Drawing.Point(8, 13);
-            this.gInputLabels.Name = "gInputLabels";
-            this.gInputLabels.Size = new System.Drawing.Size(34, 13);
-            this.gInputLabels.TabIndex = 0;
-            this.gInputLabels.Text = "Input:";
+            this.gInputLabel.AutoSize = true;
+            this.gInputLabel.Location = new System.Drawing.Point(8, 13);
+            this.gInputLabel.Name = "gInputLabel";
+            this.gInputLabel.Size = new System.Drawing.Size(34, 13);
+            this.gInputLabel.TabIndex = 0;
+            this.gInputLabel.Text = "Input:";
             // 
             // compareTabPage
             // 
@@ -492,7 +492,7 @@ namespace SumChecker.Core.GUI
         private System.Windows.Forms.ToolStripMenuItem aboutToolStripMenuItem;
         private System.Windows.Forms.TabControl TabControl;
         private System.Windows.Forms.TabPage generateFileTabPage;
-        private System.Windows.Forms.Label gInputLabels;
+        private System.Windows.Forms.Label gInputLabel;
         private System.Windows.Forms.TextBox gInputTextBox;
         private System.Windows.Forms.Button gLoadButton;
         private System.Windows.Forms.CheckBox md5CheckBox;
