@@ -39,7 +39,7 @@ namespace SumChecker.Core.GUI
             this.exitToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.helpToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.aboutToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.TabControl = new System.Windows.Forms.TabControl();
+            this.tabControl = new System.Windows.Forms.TabControl();
             this.generateFileTabPage = new System.Windows.Forms.TabPage();
             this.gStartButton = new System.Windows.Forms.Button();
             this.sha512TextBox = new System.Windows.Forms.TextBox();
@@ -68,7 +68,7 @@ namespace SumChecker.Core.GUI
             this.openFileDialog = new System.Windows.Forms.OpenFileDialog();
             this.statusStrip.SuspendLayout();
             this.mainMenuStrip.SuspendLayout();
-            this.TabControl.SuspendLayout();
+            this.tabControl.SuspendLayout();
             this.generateFileTabPage.SuspendLayout();
             this.compareTabPage.SuspendLayout();
             this.SuspendLayout();
@@ -155,17 +155,17 @@ namespace SumChecker.Core.GUI
             this.aboutToolStripMenuItem.Text = "&About";
             this.aboutToolStripMenuItem.Click += new System.EventHandler(this.aboutToolStripMenuItem_Click);
             // 
-            // TabControl
+            // tabControl
             // 
-            this.TabControl.Controls.Add(this.generateFileTabPage);
-            this.TabControl.Controls.Add(this.compareTabPage);
-            this.TabControl.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.TabControl.Location = new System.Drawing.Point(0, 24);
-            this.TabControl.Name = "TabControl";
-            this.TabControl.SelectedIndex = 0;
-            this.TabControl.Size = new System.Drawing.Size(547, 347);
-            this.TabControl.TabIndex = 2;
-            this.TabControl.SelectedIndexChanged += new System.EventHandler(this.tabControl_SelectedIndexChanged);
+            this.tabControl.Controls.Add(this.generateFileTabPage);
+            this.tabControl.Controls.Add(this.compareTabPage);
+            this.tabControl.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tabControl.Location = new System.Drawing.Point(0, 24);
+            this.tabControl.Name = "tabControl";
+            this.tabControl.SelectedIndex = 0;
+            this.tabControl.Size = new System.Drawing.Size(547, 347);
+            this.tabControl.TabIndex = 2;
+            this.tabControl.SelectedIndexChanged += new System.EventHandler(this.tabControl_SelectedIndexChanged);
             // 
             // generateFileTabPage
             // 
@@ -455,7 +455,7 @@ namespace SumChecker.Core.GUI
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(547, 393);
-            this.Controls.Add(this.TabControl);
+            this.Controls.Add(this.tabControl);
             this.Controls.Add(this.statusStrip);
             this.Controls.Add(this.mainMenuStrip);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
@@ -469,7 +469,7 @@ namespace SumChecker.Core.GUI
             this.statusStrip.PerformLayout();
             this.mainMenuStrip.ResumeLayout(false);
             this.mainMenuStrip.PerformLayout();
-            this.TabControl.ResumeLayout(false);
+            this.tabControl.ResumeLayout(false);
             this.generateFileTabPage.ResumeLayout(false);
             this.generateFileTabPage.PerformLayout();
             this.compareTabPage.ResumeLayout(false);
@@ -490,7 +490,7 @@ namespace SumChecker.Core.GUI
         private System.Windows.Forms.ToolStripSeparator separatorToolStripMenuItem1;
         private System.Windows.Forms.ToolStripMenuItem exitToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem aboutToolStripMenuItem;
-        private System.Windows.Forms.TabControl TabControl;
+        private System.Windows.Forms.TabControl tabControl;
         private System.Windows.Forms.TabPage generateFileTabPage;
         private System.Windows.Forms.Label gInputLabel;
         private System.Windows.Forms.TextBox gInputTextBox;

@@ -30,7 +30,7 @@ namespace SumChecker.Core.GUI
                 	
 				// The Generate and Compare tabs share one dialog, and the selected tab decides
 				// which box gets the path: index 0 is Generate and index 1 is Compare.
-				switch(TabControl.SelectedIndex)
+				switch(tabControl.SelectedIndex)
 				{			
 					case 0:
 						gInputTextBox.Clear();
@@ -78,7 +78,7 @@ namespace SumChecker.Core.GUI
 		{
 			// Save is enabled only on the Generate tab (index 0), the only tab that fills the
 			// sums.
-			if(this.TabControl.SelectedIndex == 0)
+			if(this.tabControl.SelectedIndex == 0)
 			{
 				this.saveToolStripMenuItem.Enabled = true;
 			}

@@ -70,7 +70,7 @@ namespace SumChecker.Tests
 		{
 			Assert.Equal("SumChecker", window.Text);
 			Assert.NotNull(window.Icon);
-			Assert.Equal(new[] { "Generate", "Compare" }, Get<TabControl>("TabControl").TabPages.Cast<TabPage>().Select(page => page.Text));
+			Assert.Equal(new[] { "Generate", "Compare" }, Get<TabControl>("tabControl").TabPages.Cast<TabPage>().Select(page => page.Text));
 			foreach (string item in new[] { "openToolStripMenuItem", "saveToolStripMenuItem", "exitToolStripMenuItem", "aboutToolStripMenuItem" })
 				Assert.NotNull(Get<ToolStripMenuItem>(item).Image);
 			Assert.Equal("Ready", Get<ToolStripStatusLabel>("toolStripStatusLabel").Text);
@@ -80,9 +80,9 @@ namespace SumChecker.Tests
 		public void SaveIsEnabledOnGenerateOnly()
 		{
 			window.Show();
-			Get<TabControl>("TabControl").SelectedIndex = 1;
+			Get<TabControl>("tabControl").SelectedIndex = 1;
 			Assert.False(Get<ToolStripMenuItem>("saveToolStripMenuItem").Enabled);
-			Get<TabControl>("TabControl").SelectedIndex = 0;
+			Get<TabControl>("tabControl").SelectedIndex = 0;
 			Assert.True(Get<ToolStripMenuItem>("saveToolStripMenuItem").Enabled);
 		}
 
